@@ -1,0 +1,23 @@
+using System;
+
+namespace IxdeTec.Entity.Dtos.Base
+{
+    public class BaseCreateDto
+    {
+        public int? CreatedById { get; set; }
+        public int? UpdatedById { get; set; }
+        public int? DeletedById { get; set; }
+        public bool IsActive { get; set; }
+        public bool IsDeleted { get; set; }
+        public DateTime? CreatedDate { get; set; }
+        public DateTime? UpdatedDate { get; set; }
+        public DateTime? DeletedDate { get; set; }
+
+        public BaseCreateDto()
+        {
+            CreatedDate = DateTime.Now;
+            IsActive = true;
+            IsDeleted = false;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using IxdeTec.Entity.Dtos.Base;
+
+namespace IxdeTec.Entity.Dtos.BookADemoDtos
+{
+    public class BookADemoDeleteDto : BaseDeleteDto
+    {
+
+    }
+}

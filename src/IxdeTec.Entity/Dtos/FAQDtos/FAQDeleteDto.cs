@@ -1,0 +1,9 @@
+using IxdeTec.Entity.Dtos.Base;
+
+namespace IxdeTec.Entity.Dtos.FAQDtos
+{
+    public class FAQDeleteDto : BaseDeleteDto
+    {
+
+    }
+}
