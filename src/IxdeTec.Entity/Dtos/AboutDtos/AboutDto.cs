@@ -1,0 +1,8 @@
+using IxdeTec.Entity.Dtos.Base;
+
+namespace IxdeTec.Entity.Dtos.AboutDtos
+{
+    public class AboutDto : BaseDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using IxdeTec.Entity.Dtos.Base;
+
+namespace IxdeTec.Entity.Dtos.MessageDtos
+{
+    public class MessageDto : BaseDto
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using IxdeTec.Entity.Entities.Base;
+
+namespace IxdeTec.Entity.Entities
+{
+    public class Message : BaseEntity
+    {
+    }
+}

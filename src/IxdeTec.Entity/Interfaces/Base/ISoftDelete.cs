@@ -1,0 +1,6 @@
+namespace IxdeTec.Entity.Interfaces.Base
+{
+    public interface ISoftDelete
+    {
+    }
+}
