@@ -1,5 +1,7 @@
 using AutoMapper;
 using IxdeTec.Entity.Dtos.AboutDtos;
+using IxdeTec.Entity.Dtos.BookADemoDtos;
+using IxdeTec.Entity.Dtos.MessageDtos;
 using IxdeTec.Entity.Entities;
 
 namespace IxdeTec.Entity.Mappings
@@ -13,15 +15,15 @@ namespace IxdeTec.Entity.Mappings
             CreateMap<AboutUpdateDto, About>().ReverseMap();
             CreateMap<AboutDeleteDto, About>().ReverseMap();
 
-            CreateMap<IxdeTec.Entity.Dtos.BookADemoDtos.BookADemoDto, IxdeTec.Entity.Entities.BookADemo>().ReverseMap();
-            CreateMap<IxdeTec.Entity.Dtos.BookADemoDtos.BookADemoCreateDto, IxdeTec.Entity.Entities.BookADemo>().ReverseMap();
-            CreateMap<IxdeTec.Entity.Dtos.BookADemoDtos.BookADemoUpdateDto, IxdeTec.Entity.Entities.BookADemo>().ReverseMap();
-            CreateMap<IxdeTec.Entity.Dtos.BookADemoDtos.BookADemoDeleteDto, IxdeTec.Entity.Entities.BookADemo>().ReverseMap();
+            CreateMap<BookADemoDto, BookADemo>().ReverseMap();
+            CreateMap<BookADemoCreateDto, BookADemo>().ReverseMap();
+            CreateMap<BookADemoUpdateDto, BookADemo>().ReverseMap();
+            CreateMap<BookADemoDeleteDto, BookADemo>().ReverseMap();
             
-            CreateMap<IxdeTec.Entity.Dtos.MessageDtos.MessageDto, IxdeTec.Entity.Entities.Message>().ReverseMap();
-            CreateMap<IxdeTec.Entity.Dtos.MessageDtos.MessageCreateDto, IxdeTec.Entity.Entities.Message>().ReverseMap();
-            CreateMap<IxdeTec.Entity.Dtos.MessageDtos.MessageUpdateDto, IxdeTec.Entity.Entities.Message>().ReverseMap();
-            CreateMap<IxdeTec.Entity.Dtos.MessageDtos.MessageDeleteDto, IxdeTec.Entity.Entities.Message>().ReverseMap();
+            CreateMap<MessageDto, Message>().ReverseMap();
+            CreateMap<MessageCreateDto, Message>().ReverseMap();
+            CreateMap<MessageUpdateDto, Message>().ReverseMap();
+            CreateMap<MessageDeleteDto, Message>().ReverseMap();
         }
     }
 }
